@@ -17,11 +17,12 @@ namespace CSReplace
             // Incrementing the upper bound makes the range inclusive, so characters coded exactly
             // toAscii are replaced too.
             toAscii++;
-            for (int i = fromAscii; i < toAscii; i++)
+            for (int i = asb.Length - 1; i >= 0; i--)
             {
-                // Codes are replaced one at a time, so replacement text containing a later code in
-                // the range is replaced again.
-                asb.Replace(((char)i).ToString(), replaceWith);
+                // Positions are walked from the end, so replacement text inserted at one is never
+                // looked at again.
+                if (asb[i] >= fromAscii && asb[i] < toAscii)
+                    asb.Remove(i, 1).Insert(i, replaceWith);
             }
             return asb.ToString();
         }

@@ -15,7 +15,7 @@ namespace CSReplace.Tests
         [Theory]
         [InlineData("abc", 97, 98, "_", "__c")]
         [InlineData("abc", 99, 97, "_", "abc")]
-        [InlineData("a", 97, 98, "bb", "bbbb")]
+        [InlineData("a-b", 97, 98, "bb", "bb-bb")]
         public void FollowsRangeRules(string source, int fromAscii, int toAscii, string replaceWith, string expected)
         {
             Assert.Equal(expected, replace.ReplaceAsciiRange(source, fromAscii, toAscii, replaceWith));
