@@ -12,19 +12,19 @@ namespace CSReplace
     {
         public string ReplaceAsciiRange(string source, int fromAscii, int toAscii, string replaceWith)
         {
-            var asb = new StringBuilder();
-            asb.Append(source);
+            var builder = new StringBuilder();
+            builder.Append(source);
             // Incrementing the upper bound makes the range inclusive, so characters coded exactly
             // toAscii are replaced too.
             toAscii++;
-            for (int i = asb.Length - 1; i >= 0; i--)
+            for (int i = builder.Length - 1; i >= 0; i--)
             {
                 // Positions are walked from the end, so replacement text inserted at one is never
                 // looked at again.
-                if (asb[i] >= fromAscii && asb[i] < toAscii)
-                    asb.Remove(i, 1).Insert(i, replaceWith);
+                if (builder[i] >= fromAscii && builder[i] < toAscii)
+                    builder.Remove(i, 1).Insert(i, replaceWith);
             }
-            return asb.ToString();
+            return builder.ToString();
         }
     }
 }
